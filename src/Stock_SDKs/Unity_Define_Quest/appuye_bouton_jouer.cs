@@ -16,10 +16,13 @@ public class Appuye_bouton_jouer : MonoBehaviour
 	
 	GameObject music;
 	
+	GameObject texte_explicatif;
+	
 	public virtual void Start()
 	{
 		chrono = (GUIText) GameObject.Find("Chrono").GetComponent(typeof(GUIText));
 		music = GameObject.Find("Cog-Tastrophe v2.0 (1)");
+		texte_explicatif = GameObject.Find("Texte explicatif");
 		music.SetActive(false);
 		
 		PlayerPrefs.SetInt("game_on", 0);
@@ -27,7 +30,7 @@ public class Appuye_bouton_jouer : MonoBehaviour
 	
 	public virtual void  OnMouseDown()
 	{
-		GameObject.Find("Texte explicatif").SetActive(false);
+		texte_explicatif.SetActive(false);
 		music.SetActive(true);
 		PlayerPrefs.SetInt("game_on", 1);
 	}
@@ -40,7 +43,7 @@ public class Appuye_bouton_jouer : MonoBehaviour
 		{
 			time = -1;
 			PlayerPrefs.SetInt("game_on", 1);
-			GameObject.Find("Texte explicatif").SetActive(false);
+			texte_explicatif.SetActive(false);
 			music.SetActive(true);
 		}
 	}

@@ -128,7 +128,7 @@ public class Fight_Pick_Gags : MonoBehaviour
 						defi++;
 					}
 				}
-				else if (PlayerPrefs.GetInt("Serial Defi1") < 10000 && PlayerPrefs.GetInt("Serial Defi1") > 100 && ((text_3d_Cog_TTC)((Component)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description")).GetComponent(typeof(text_3d_Cog_TTC))).cog_serial_number - ((text_3d_Cog_TTC)((Component)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description")).GetComponent(typeof(text_3d_Cog_TTC))).cog_serial_number % 100 == PlayerPrefs.GetInt("Serial Defi1"))
+				else if (PlayerPrefs.GetInt("Serial Defi1") < 10000 && PlayerPrefs.GetInt("Serial Defi1") >= 100 && ((text_3d_Cog_TTC)((Component)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description")).GetComponent(typeof(text_3d_Cog_TTC))).cog_serial_number - ((text_3d_Cog_TTC)((Component)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description")).GetComponent(typeof(text_3d_Cog_TTC))).cog_serial_number % 100 == PlayerPrefs.GetInt("Serial Defi1"))
 				{
 					if (PlayerPrefs.GetInt("Progression Défi1") != PlayerPrefs.GetInt("Objectif Défi1"))
 					{
@@ -216,14 +216,14 @@ public class Fight_Pick_Gags : MonoBehaviour
 						defi++;
 					}
 				}
-				else if (PlayerPrefs.GetInt("Serial Defi1") < 10000 && PlayerPrefs.GetInt("Serial Defi1") > 100 && ((text_3d_Cog_TTC)((Component)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description")).GetComponent(typeof(text_3d_Cog_TTC))).cog_serial_number - ((text_3d_Cog_TTC)((Component)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description")).GetComponent(typeof(text_3d_Cog_TTC))).cog_serial_number % 100 == PlayerPrefs.GetInt("Serial Defi1"))
+				else if (PlayerPrefs.GetInt("Serial Defi1") < 10000 && PlayerPrefs.GetInt("Serial Defi1") >= 100 && ((text_3d_Cog_TTC)((Component)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description")).GetComponent(typeof(text_3d_Cog_TTC))).cog_serial_number - ((text_3d_Cog_TTC)((Component)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description")).GetComponent(typeof(text_3d_Cog_TTC))).cog_serial_number % 100 == PlayerPrefs.GetInt("Serial Defi1"))
 				{
 					if (PlayerPrefs.GetInt("Progression Défi1") != PlayerPrefs.GetInt("Objectif Défi1"))
 					{
 						defi++;
 					}
 				}
-				else if (PlayerPrefs.GetInt("Serial Defi1") < 100000 && PlayerPrefs.GetInt("Serial Defi1") > 10000 && (((text_3d_Cog_TTC)((Component)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description")).GetComponent(typeof(text_3d_Cog_TTC))).cog_serial_number - ((text_3d_Cog_TTC)((Component)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description")).GetComponent(typeof(text_3d_Cog_TTC))).cog_serial_number % 100) % (PlayerPrefs.GetInt("Serial Defi1") / 100) == 0)
+				else if (PlayerPrefs.GetInt("Serial Defi1") < 100000 && PlayerPrefs.GetInt("Serial Defi1") >= 10000 && (((text_3d_Cog_TTC)((Component)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description")).GetComponent(typeof(text_3d_Cog_TTC))).cog_serial_number - ((text_3d_Cog_TTC)((Component)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description")).GetComponent(typeof(text_3d_Cog_TTC))).cog_serial_number % 100) % (PlayerPrefs.GetInt("Serial Defi1") / 100) == 0)
 				{
 					if (PlayerPrefs.GetInt("Progression Défi1") != PlayerPrefs.GetInt("Objectif Défi1"))
 					{
