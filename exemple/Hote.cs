@@ -109,8 +109,9 @@ public class Hote
 
 	void montrer()
 	{
-		Console.WriteLine("-- " + Moteur.scene + " : " + string.Join(", ", Moteur.objets_actifs().Select(o => o.name)));
-		foreach (GameObject objet in Moteur.objets_actifs())
+		GameObject[] actifs = Moteur.objets_actifs().ToArray();
+		Console.WriteLine("-- " + Moteur.scene + " : " + string.Join(", ", actifs.Select(o => o.name)));
+		foreach (GameObject objet in actifs)
 		{
 			string texte = objet.GetComponent<GUIText>()?.text ?? objet.GetComponent<TextMesh>()?.text;
 			GUITexture image = objet.GetComponent<GUITexture>();

@@ -32,7 +32,6 @@ namespace UnityEngine
 	{
 		public string tag = "Untagged";
 		internal bool actif = true;
-		internal bool en_scene = true;
 		internal readonly List<Component> composants = new List<Component>();
 
 		public GameObject(string name)

@@ -4,6 +4,8 @@ using Xunit;
 
 public class Playground : Partie
 {
+	static readonly Regex nom_de_cog = new Regex("^[^\n]+\n(Chefbot|Loibot|Caissebot|Vendibot)\nNiveau [0-9]+$");
+
 	[Fact]
 	public void le_toon_book_montre_les_gags_les_defis_et_se_referme()
 	{
@@ -135,13 +137,13 @@ public class Playground : Partie
 		GameObject nom_cog = GameObject.Find("Nom Cog");
 		Assert.Equal(60f, nom_cog.transform.eulerAngles.y, 1);
 		TextMesh etiquette = nom_cog.GetComponent<TextMesh>();
-		Assert.Matches(new Regex("^[^\n]+\n(Chefbot|Loibot|Caissebot|Vendibot)\nNiveau [0-9]+$"), etiquette.text);
+		Assert.Matches(nom_de_cog, etiquette.text);
 		nom_cog.SetActive(false);
 		etiquette.text = "";
 		jouer("show");
 		nom_cog.SetActive(true);
 		jouer("show");
-		Assert.Matches(new Regex("^[^\n]+\n(Chefbot|Loibot|Caissebot|Vendibot)\nNiveau [0-9]+$"), etiquette.text);
+		Assert.Matches(nom_de_cog, etiquette.text);
 		sans_erreur();
 	}
 }
