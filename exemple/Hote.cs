@@ -81,7 +81,12 @@ public class Hote
 
 	void frames(string secondes)
 	{
-		int nombre = (int) Math.Round(double.Parse(secondes, CultureInfo.InvariantCulture) / duree_frame);
+		if (!double.TryParse(secondes, NumberStyles.Float, CultureInfo.InvariantCulture, out double duree))
+		{
+			Console.WriteLine("SECONDES : un nombre, comme 0.5");
+			return;
+		}
+		int nombre = (int) Math.Round(duree / duree_frame);
 		for (int i = 0; i < nombre && !fini; i++)
 		{
 			frame(null);

@@ -44,6 +44,9 @@ public class BoutiqueTramway : Partie
 		jouer("click Acheter Squirting Flower");
 		Assert.Equal(0, PlayerPrefs.GetInt("Nb_Squirt_Lvl1"));
 		Assert.Equal(0, PlayerPrefs.GetInt("Jellybeans"));
+		PlayerPrefs.SetInt("Jellybeans", 1);
+		jouer("click Acheter Squirting Flower");
+		Assert.Equal(1, PlayerPrefs.GetInt("Nb_Squirt_Lvl1"));
 
 		PlayerPrefs.SetInt("Jellybeans", 5);
 		jouer("click Poubelle", "click Acheter Cupcake");

@@ -23,6 +23,8 @@ public class Demarrage : Partie
 		jouer("hold DownArrow 0.3");
 		Assert.Equal(46.67f, toon.position.x, 2);
 		Assert.Equal(0f, toon.position.z, 2);
+		jouer("hold UpArrow 0,5", "wait x", "wait 0.1");
+		Assert.Equal(46.67f, toon.position.x, 2);
 	}
 
 	[Fact]

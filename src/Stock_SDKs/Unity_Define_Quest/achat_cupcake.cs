@@ -60,6 +60,7 @@ public class achat_cupcake : MonoBehaviour
 		else if (PlayerPrefs.GetInt("Jellybeans") == 0)
 		{
 			PlayerPrefs.SetInt("Jellybeans", 0);
+			nb = PlayerPrefs.GetInt("Nb_Throw_Lvl1");
 		}
 		else
 		{

@@ -57,6 +57,8 @@ public class Gag_Exp_Fight : MonoBehaviour
 
 	public void Update()
 	{
+		ThrowXP = PlayerPrefs.GetInt("ThrowXP");
+		SquirtXP = PlayerPrefs.GetInt("SquirtXP");
 		Cupcakes.text = PlayerPrefs.GetInt("Nb_Throw_Lvl1").ToString();
 		Squirting_Flowers.text = PlayerPrefs.GetInt("Nb_Squirt_Lvl1").ToString();
 		if (ThrowXP < 10)

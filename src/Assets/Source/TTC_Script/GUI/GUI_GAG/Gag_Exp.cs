@@ -49,6 +49,8 @@ public class Gag_Exp : MonoBehaviour {
 		Cupcakes.text = PlayerPrefs.GetInt("Nb_Throw_Lvl1").ToString();
 		Squirting_Flowers.text = PlayerPrefs.GetInt("Nb_Squirt_Lvl1").ToString();
 		//Affichage EXP
+		ThrowXP = PlayerPrefs.GetInt("ThrowXP");
+		SquirtXP = PlayerPrefs.GetInt("SquirtXP");
 		if(ThrowXP < 10)
 		{
 			LancerExperience.text = "    " + PlayerPrefs.GetInt("ThrowXP") + " / " + "10";
