@@ -47,8 +47,4 @@ public class Appuye_bouton_jouer : MonoBehaviour
 			music.SetActive(true);
 		}
 	}
-	
-	public virtual void  Main()
-	{
-	}
 }

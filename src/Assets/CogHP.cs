@@ -28,8 +28,4 @@ public class CogHP : MonoBehaviour
 			cog_hp = ((text_3d_Cog_TTC) transform.FindChild("Cog Description").GetComponent(typeof(text_3d_Cog_TTC))).hp;
 		}
 	}
-	
-	public virtual void  Main()
-	{
-	}
 }

@@ -27,8 +27,4 @@ public class Cog_Instantiate : MonoBehaviour
 			minuteur = (float) UnityEngine.Random.Range(5, 10);
 		}
 	}
-	
-	public virtual void  Main()
-	{
-	}
 }

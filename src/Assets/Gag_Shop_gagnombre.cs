@@ -77,8 +77,4 @@ public class Gag_Shop_gagnombre : MonoBehaviour
 			ChatBoxD.SetActive(false);
 		}
 	}
-	
-	public virtual void  Main()
-	{
-	}
 }

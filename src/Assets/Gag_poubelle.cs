@@ -34,8 +34,4 @@ public class Gag_poubelle : MonoBehaviour
 			PlayerPrefs.SetInt("mode_poubelle_on", 0);
 		}
 	}
-	
-	public virtual void  Main()
-	{
-	}
 }

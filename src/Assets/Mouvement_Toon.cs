@@ -26,10 +26,6 @@ public class Mouvement_Toon : MonoBehaviour
 	[NonSerialized]
 	public static int laff;
 	
-	static Mouvement_Toon()
-	{
-	}
-	
 	public virtual void Start()
 	{
 		PlayerPrefs.SetInt("peut bouger", 1);
@@ -251,9 +247,5 @@ public class Mouvement_Toon : MonoBehaviour
 		{
 			transform.Rotate(0f, -1f, 0f);
 		}
-	}
-	
-	public virtual void  Main()
-	{
 	}
 }

@@ -75,8 +75,4 @@ public class achat_cupcake : MonoBehaviour
 			Cupcakes.text = PlayerPrefs.GetInt("Nb_Throw_Lvl1").ToString();
 		}
 	}
-	
-	public virtual void  Main()
-	{
-	}
 }

@@ -62,8 +62,4 @@ public class instantiate_rings : MonoBehaviour
 			}
 		}
 	}
-	
-	public virtual void  Main()
-	{
-	}
 }

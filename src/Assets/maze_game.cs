@@ -43,8 +43,4 @@ public class maze_game : MonoBehaviour
 			transform.Translate(moveBack);
 		}
 	}
-	
-	public virtual void  Main()
-	{
-	}
 }

@@ -24,10 +24,6 @@ public class score : MonoBehaviour
 		print_jelly = PlayerPrefs.GetInt("Jellybeans");
 	}
 	
-	static score()
-	{
-	}
-	
 	public virtual void  OnTriggerEnter(Collider col)
 	{
 		if (col.gameObject.tag == "Finish")
@@ -51,10 +47,6 @@ public class score : MonoBehaviour
 	}
 	
 	public virtual void  Update()
-	{
-	}
-	
-	public virtual void  Main()
 	{
 	}
 }

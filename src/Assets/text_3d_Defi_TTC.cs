@@ -62,8 +62,4 @@ public class text_3d_Defi_TTC : MonoBehaviour
 			((GUITexture) GameObject.Find("Laff Point Texture").GetComponent(typeof(GUITexture))).texture = pointer66;
 		}
 	}
-	
-	public virtual void  Main()
-	{
-	}
 }

@@ -3,9 +3,6 @@ using UnityEngine;
 [Serializable]
 public class text_3d_general : MonoBehaviour
 {
-    public text_3d_general()
-    {
-    }
     public void Start()
     {
     }

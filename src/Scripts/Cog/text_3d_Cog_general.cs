@@ -3,10 +3,6 @@ using System;
 [System.Serializable]
 public class text_3d_Cog_general : UnityEngine.MonoBehaviour
 {
-public text_3d_Cog_general ()
-{
-}
-
 public int cog_type;
 
 public int cog_level;
@@ -1086,10 +1082,6 @@ UnityEngine.Vector3 eulerAngles = vector;
 float num3 = num2;
 num3 = eulerAngles.y = num2;
 UnityEngine.Vector3 vector3 = this.transform.eulerAngles = eulerAngles;
-}
-
-public virtual void Main ()
-{
 }
 
 }

@@ -268,8 +268,4 @@ public class Fight_Pick_Gags : MonoBehaviour
 	{
 		cur_laff = PlayerPrefs.GetInt("Current Laff");
 	}
-
-	public void Main()
-	{
-	}
 }

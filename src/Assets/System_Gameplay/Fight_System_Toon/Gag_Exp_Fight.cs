@@ -118,8 +118,4 @@ public class Gag_Exp_Fight : MonoBehaviour
 			EclaboussureExperience.text = PlayerPrefs.GetInt("SquirtXP") + " / 10000";
 		}
 	}
-
-	public void Main()
-	{
-	}
 }

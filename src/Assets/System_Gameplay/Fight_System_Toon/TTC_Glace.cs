@@ -9,12 +9,7 @@ public class TTC_Glace : MonoBehaviour
 
 	private int spawn;
 
-	private float minuteur;
-
-	public TTC_Glace()
-	{
-		this.minuteur = 2f;
-	}
+	private float minuteur = 2f;
 
 	public void Start()
 	{
@@ -33,9 +28,5 @@ public class TTC_Glace : MonoBehaviour
 				PlayerPrefs.SetInt("heal_spawn", 0);
 			}
 		}
-	}
-
-	public void Main()
-	{
 	}
 }

@@ -61,8 +61,4 @@ public class camera_fight : MonoBehaviour
 			book.SetActive(true);
 		}
 	}
-
-	public void Main()
-	{
-	}
 }
