@@ -14,7 +14,7 @@ public class Cog_Instantiate : MonoBehaviour
 	
 	public virtual void Start()
 	{
-		minuteur = (float) UnityEngine.Random.Range(5, 10);
+		minuteur = UnityEngine.Random.Range(5, 10);
 	}
 	
 	public virtual void  Update()
@@ -24,7 +24,7 @@ public class Cog_Instantiate : MonoBehaviour
 		{
 			transform.position = new Vector3(200.0f, 5.0f, 1860.0f);
 			Instantiate(Go, transform.position, transform.rotation);
-			minuteur = (float) UnityEngine.Random.Range(5, 10);
+			minuteur = UnityEngine.Random.Range(5, 10);
 		}
 	}
 }

@@ -159,14 +159,13 @@ public class Mouvement_Toon : MonoBehaviour
 			if (cur_hp < PlayerPrefs.GetInt("Maximum Laff"))
 			{
 				PlayerPrefs.SetInt("heal_spawn", 1);
-				int hp = cur_hp;
-				if (hp == PlayerPrefs.GetInt("Maximum Laff") - 1)
+				if (cur_hp == PlayerPrefs.GetInt("Maximum Laff") - 1)
 				{
 					cur_hp += 1;
 					PlayerPrefs.SetInt("Current Laff", cur_hp);
 					Destroy(col.gameObject);
 				}
-				else if (hp == PlayerPrefs.GetInt("Maximum Laff") - 2)
+				else if (cur_hp == PlayerPrefs.GetInt("Maximum Laff") - 2)
 				{
 					cur_hp += 2;
 					PlayerPrefs.SetInt("Current Laff", cur_hp);

@@ -20,7 +20,7 @@ public class instantiate_rings : MonoBehaviour
 		i = 0;
 		while (i < 10)
 		{
-			Instantiate(tramway_ring, transform.position + new Vector3((float) UnityEngine.Random.Range(-5, 5), (float) UnityEngine.Random.Range(-5, 5), (float) (20 * i)), transform.rotation);
+			Instantiate(tramway_ring, transform.position + new Vector3(UnityEngine.Random.Range(-5, 5), UnityEngine.Random.Range(-5, 5), 20 * i), transform.rotation);
 			i += 1;
 		}
 	}

@@ -8,13 +8,9 @@ public class text_3d_general : MonoBehaviour
     }
 	public void Update()
 	{
-		float b = GameObject.Find("Toon_Prototype_1").transform.eulerAngles.y + 90f;
-		Vector3 result = this.transform.eulerAngles;
-		float single = b;
-		Vector3 vector3 = result;
-		Vector3 vector31 = vector3;
-		vector31.y = single;
-		result = vector31;
-		this.transform.eulerAngles = result;
+		float angle_y = GameObject.Find("Toon_Prototype_1").transform.eulerAngles.y + 90f;
+		Vector3 angles = this.transform.eulerAngles;
+		angles.y = angle_y;
+		this.transform.eulerAngles = angles;
 	}
 }

@@ -11,8 +11,7 @@ public virtual void OnEnable ()
 {
 this.cog_type = UnityEngine.Random.Range(1, 33);
 this.cog_level = UnityEngine.Random.Range(1, 6);
-int num = this.cog_type;
-switch (num)
+switch (this.cog_type)
 {
 	case 1:
 	{
@@ -1076,12 +1075,9 @@ switch (num)
 public virtual void Update ()
 {
 float y = UnityEngine.GameObject.Find("Toon_Prototype_1").transform.eulerAngles.y;
-UnityEngine.Vector3 vector = this.transform.eulerAngles;
-float num2 = y + 90.0F;
-UnityEngine.Vector3 eulerAngles = vector;
-float num3 = num2;
-num3 = eulerAngles.y = num2;
-UnityEngine.Vector3 vector3 = this.transform.eulerAngles = eulerAngles;
+UnityEngine.Vector3 eulerAngles = this.transform.eulerAngles;
+eulerAngles.y = y + 90.0F;
+this.transform.eulerAngles = eulerAngles;
 }
 
 }

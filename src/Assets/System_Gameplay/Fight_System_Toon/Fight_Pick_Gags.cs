@@ -81,7 +81,6 @@ public class Fight_Pick_Gags : MonoBehaviour
 
 	public void OnMouseDown()
 	{
-		string name = base.name;
 		if (name == "Cupcake")
 		{
 			if (PlayerPrefs.GetInt("Nb_Throw_Lvl1") <= 0)
@@ -90,15 +89,15 @@ public class Fight_Pick_Gags : MonoBehaviour
 			}
 			nb_cupcakes--;
 			PlayerPrefs.SetInt("Nb_Throw_Lvl1", nb_cupcakes);
-			cog_attack_1 = ((text_3d_Cog_TTC)((Component)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description")).GetComponent(typeof(text_3d_Cog_TTC))).dmg_attack1;
-			cog_attack_2 = ((text_3d_Cog_TTC)((Component)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description")).GetComponent(typeof(text_3d_Cog_TTC))).dmg_attack2;
-			cog_attack_3 = ((text_3d_Cog_TTC)((Component)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description")).GetComponent(typeof(text_3d_Cog_TTC))).dmg_attack3;
+			cog_attack_1 = ((text_3d_Cog_TTC)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description").GetComponent(typeof(text_3d_Cog_TTC))).dmg_attack1;
+			cog_attack_2 = ((text_3d_Cog_TTC)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description").GetComponent(typeof(text_3d_Cog_TTC))).dmg_attack2;
+			cog_attack_3 = ((text_3d_Cog_TTC)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description").GetComponent(typeof(text_3d_Cog_TTC))).dmg_attack3;
 			cog_hp = ((CogHP)GameObject.FindWithTag("Active Cog").GetComponent(typeof(CogHP))).cog_hp;
 			toon_tir = UnityEngine.Random.Range(0, 2);
 			if (toon_tir == 1)
 			{
 				((GUIText)GameObject.Find("Toon Text").GetComponent(typeof(GUIText))).text = "-" + dmg_throw;
-				cog_hp -= (float)dmg_throw;
+				cog_hp -= dmg_throw;
 				((CogHP)GameObject.FindWithTag("Active Cog").GetComponent(typeof(CogHP))).cog_hp = cog_hp;
 				Debug.Log(cog_hp + " Cog HP");
 				exp_throw++;
@@ -121,28 +120,28 @@ public class Fight_Pick_Gags : MonoBehaviour
 						defi++;
 					}
 				}
-				else if (PlayerPrefs.GetInt("Serial Defi1") < 100 && PlayerPrefs.GetInt("Serial Defi1") > 0 && ((text_3d_Cog_TTC)((Component)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description")).GetComponent(typeof(text_3d_Cog_TTC))).cog_serial_number % 100 >= PlayerPrefs.GetInt("Serial Defi1"))
+				else if (PlayerPrefs.GetInt("Serial Defi1") < 100 && PlayerPrefs.GetInt("Serial Defi1") > 0 && ((text_3d_Cog_TTC)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description").GetComponent(typeof(text_3d_Cog_TTC))).cog_serial_number % 100 >= PlayerPrefs.GetInt("Serial Defi1"))
 				{
 					if (PlayerPrefs.GetInt("Progression Défi1") != PlayerPrefs.GetInt("Objectif Défi1"))
 					{
 						defi++;
 					}
 				}
-				else if (PlayerPrefs.GetInt("Serial Defi1") < 10000 && PlayerPrefs.GetInt("Serial Defi1") >= 100 && ((text_3d_Cog_TTC)((Component)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description")).GetComponent(typeof(text_3d_Cog_TTC))).cog_serial_number - ((text_3d_Cog_TTC)((Component)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description")).GetComponent(typeof(text_3d_Cog_TTC))).cog_serial_number % 100 == PlayerPrefs.GetInt("Serial Defi1"))
+				else if (PlayerPrefs.GetInt("Serial Defi1") < 10000 && PlayerPrefs.GetInt("Serial Defi1") >= 100 && ((text_3d_Cog_TTC)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description").GetComponent(typeof(text_3d_Cog_TTC))).cog_serial_number - ((text_3d_Cog_TTC)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description").GetComponent(typeof(text_3d_Cog_TTC))).cog_serial_number % 100 == PlayerPrefs.GetInt("Serial Defi1"))
 				{
 					if (PlayerPrefs.GetInt("Progression Défi1") != PlayerPrefs.GetInt("Objectif Défi1"))
 					{
 						defi++;
 					}
 				}
-				else if (PlayerPrefs.GetInt("Serial Defi1") < 100000 && PlayerPrefs.GetInt("Serial Defi1") >= 10000 && (((text_3d_Cog_TTC)((Component)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description")).GetComponent(typeof(text_3d_Cog_TTC))).cog_serial_number - ((text_3d_Cog_TTC)((Component)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description")).GetComponent(typeof(text_3d_Cog_TTC))).cog_serial_number % 100) % (PlayerPrefs.GetInt("Serial Defi1") / 100) == 0)
+				else if (PlayerPrefs.GetInt("Serial Defi1") < 100000 && PlayerPrefs.GetInt("Serial Defi1") >= 10000 && (((text_3d_Cog_TTC)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description").GetComponent(typeof(text_3d_Cog_TTC))).cog_serial_number - ((text_3d_Cog_TTC)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description").GetComponent(typeof(text_3d_Cog_TTC))).cog_serial_number % 100) % (PlayerPrefs.GetInt("Serial Defi1") / 100) == 0)
 				{
 					if (PlayerPrefs.GetInt("Progression Défi1") != PlayerPrefs.GetInt("Objectif Défi1"))
 					{
 						defi++;
 					}
 				}
-				else if (PlayerPrefs.GetInt("Serial Defi1") < 1000000 && PlayerPrefs.GetInt("Serial Defi1") > 100000 && (((text_3d_Cog_TTC)((Component)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description")).GetComponent(typeof(text_3d_Cog_TTC))).cog_serial_number - ((text_3d_Cog_TTC)((Component)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description")).GetComponent(typeof(text_3d_Cog_TTC))).cog_serial_number % 100) * 10 % (PlayerPrefs.GetInt("Serial Defi1") / 100 - PlayerPrefs.GetInt("Serial Defi1") / 100 % 100) == 0 && ((text_3d_Cog_TTC)((Component)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description")).GetComponent(typeof(text_3d_Cog_TTC))).cog_serial_number % 100 >= PlayerPrefs.GetInt("Serial Defi1") / 100 % 100 && PlayerPrefs.GetInt("Progression Défi1") != PlayerPrefs.GetInt("Objectif Défi1"))
+				else if (PlayerPrefs.GetInt("Serial Defi1") < 1000000 && PlayerPrefs.GetInt("Serial Defi1") > 100000 && (((text_3d_Cog_TTC)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description").GetComponent(typeof(text_3d_Cog_TTC))).cog_serial_number - ((text_3d_Cog_TTC)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description").GetComponent(typeof(text_3d_Cog_TTC))).cog_serial_number % 100) * 10 % (PlayerPrefs.GetInt("Serial Defi1") / 100 - PlayerPrefs.GetInt("Serial Defi1") / 100 % 100) == 0 && ((text_3d_Cog_TTC)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description").GetComponent(typeof(text_3d_Cog_TTC))).cog_serial_number % 100 >= PlayerPrefs.GetInt("Serial Defi1") / 100 % 100 && PlayerPrefs.GetInt("Progression Défi1") != PlayerPrefs.GetInt("Objectif Défi1"))
 				{
 					defi++;
 				}
@@ -178,15 +177,15 @@ public class Fight_Pick_Gags : MonoBehaviour
 		{
 			nb_flowers--;
 			PlayerPrefs.SetInt("Nb_Squirt_Lvl1", nb_flowers);
-			cog_attack_1 = ((text_3d_Cog_TTC)((Component)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description")).GetComponent(typeof(text_3d_Cog_TTC))).dmg_attack1;
-			cog_attack_2 = ((text_3d_Cog_TTC)((Component)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description")).GetComponent(typeof(text_3d_Cog_TTC))).dmg_attack2;
-			cog_attack_3 = ((text_3d_Cog_TTC)((Component)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description")).GetComponent(typeof(text_3d_Cog_TTC))).dmg_attack3;
+			cog_attack_1 = ((text_3d_Cog_TTC)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description").GetComponent(typeof(text_3d_Cog_TTC))).dmg_attack1;
+			cog_attack_2 = ((text_3d_Cog_TTC)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description").GetComponent(typeof(text_3d_Cog_TTC))).dmg_attack2;
+			cog_attack_3 = ((text_3d_Cog_TTC)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description").GetComponent(typeof(text_3d_Cog_TTC))).dmg_attack3;
 			cog_hp = ((CogHP)GameObject.FindWithTag("Active Cog").GetComponent(typeof(CogHP))).cog_hp;
 			toon_tir = UnityEngine.Random.Range(0, 2);
 			if (toon_tir == 1)
 			{
 				((GUIText)GameObject.Find("Toon Text").GetComponent(typeof(GUIText))).text = "-" + dmg_squirt;
-				cog_hp -= (float)dmg_squirt;
+				cog_hp -= dmg_squirt;
 				((CogHP)GameObject.FindWithTag("Active Cog").GetComponent(typeof(CogHP))).cog_hp = cog_hp;
 				Debug.Log(cog_hp + " Cog HP");
 				exp_squirt++;
@@ -209,28 +208,28 @@ public class Fight_Pick_Gags : MonoBehaviour
 						defi++;
 					}
 				}
-				else if (PlayerPrefs.GetInt("Serial Defi1") < 100 && PlayerPrefs.GetInt("Serial Defi1") > 0 && ((text_3d_Cog_TTC)((Component)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description")).GetComponent(typeof(text_3d_Cog_TTC))).cog_serial_number % 100 >= PlayerPrefs.GetInt("Serial Defi1"))
+				else if (PlayerPrefs.GetInt("Serial Defi1") < 100 && PlayerPrefs.GetInt("Serial Defi1") > 0 && ((text_3d_Cog_TTC)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description").GetComponent(typeof(text_3d_Cog_TTC))).cog_serial_number % 100 >= PlayerPrefs.GetInt("Serial Defi1"))
 				{
 					if (PlayerPrefs.GetInt("Progression Défi1") != PlayerPrefs.GetInt("Objectif Défi1"))
 					{
 						defi++;
 					}
 				}
-				else if (PlayerPrefs.GetInt("Serial Defi1") < 10000 && PlayerPrefs.GetInt("Serial Defi1") >= 100 && ((text_3d_Cog_TTC)((Component)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description")).GetComponent(typeof(text_3d_Cog_TTC))).cog_serial_number - ((text_3d_Cog_TTC)((Component)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description")).GetComponent(typeof(text_3d_Cog_TTC))).cog_serial_number % 100 == PlayerPrefs.GetInt("Serial Defi1"))
+				else if (PlayerPrefs.GetInt("Serial Defi1") < 10000 && PlayerPrefs.GetInt("Serial Defi1") >= 100 && ((text_3d_Cog_TTC)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description").GetComponent(typeof(text_3d_Cog_TTC))).cog_serial_number - ((text_3d_Cog_TTC)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description").GetComponent(typeof(text_3d_Cog_TTC))).cog_serial_number % 100 == PlayerPrefs.GetInt("Serial Defi1"))
 				{
 					if (PlayerPrefs.GetInt("Progression Défi1") != PlayerPrefs.GetInt("Objectif Défi1"))
 					{
 						defi++;
 					}
 				}
-				else if (PlayerPrefs.GetInt("Serial Defi1") < 100000 && PlayerPrefs.GetInt("Serial Defi1") >= 10000 && (((text_3d_Cog_TTC)((Component)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description")).GetComponent(typeof(text_3d_Cog_TTC))).cog_serial_number - ((text_3d_Cog_TTC)((Component)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description")).GetComponent(typeof(text_3d_Cog_TTC))).cog_serial_number % 100) % (PlayerPrefs.GetInt("Serial Defi1") / 100) == 0)
+				else if (PlayerPrefs.GetInt("Serial Defi1") < 100000 && PlayerPrefs.GetInt("Serial Defi1") >= 10000 && (((text_3d_Cog_TTC)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description").GetComponent(typeof(text_3d_Cog_TTC))).cog_serial_number - ((text_3d_Cog_TTC)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description").GetComponent(typeof(text_3d_Cog_TTC))).cog_serial_number % 100) % (PlayerPrefs.GetInt("Serial Defi1") / 100) == 0)
 				{
 					if (PlayerPrefs.GetInt("Progression Défi1") != PlayerPrefs.GetInt("Objectif Défi1"))
 					{
 						defi++;
 					}
 				}
-				else if (PlayerPrefs.GetInt("Serial Defi1") < 1000000 && PlayerPrefs.GetInt("Serial Defi1") > 100000 && (((text_3d_Cog_TTC)((Component)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description")).GetComponent(typeof(text_3d_Cog_TTC))).cog_serial_number - ((text_3d_Cog_TTC)((Component)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description")).GetComponent(typeof(text_3d_Cog_TTC))).cog_serial_number % 100) * 10 % (PlayerPrefs.GetInt("Serial Defi1") / 100 - PlayerPrefs.GetInt("Serial Defi1") / 100 % 100) == 0 && ((text_3d_Cog_TTC)((Component)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description")).GetComponent(typeof(text_3d_Cog_TTC))).cog_serial_number % 100 >= PlayerPrefs.GetInt("Serial Defi1") / 100 % 100 && PlayerPrefs.GetInt("Progression Défi1") != PlayerPrefs.GetInt("Objectif Défi1"))
+				else if (PlayerPrefs.GetInt("Serial Defi1") < 1000000 && PlayerPrefs.GetInt("Serial Defi1") > 100000 && (((text_3d_Cog_TTC)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description").GetComponent(typeof(text_3d_Cog_TTC))).cog_serial_number - ((text_3d_Cog_TTC)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description").GetComponent(typeof(text_3d_Cog_TTC))).cog_serial_number % 100) * 10 % (PlayerPrefs.GetInt("Serial Defi1") / 100 - PlayerPrefs.GetInt("Serial Defi1") / 100 % 100) == 0 && ((text_3d_Cog_TTC)GameObject.FindWithTag("Active Cog").transform.FindChild("Cog Description").GetComponent(typeof(text_3d_Cog_TTC))).cog_serial_number % 100 >= PlayerPrefs.GetInt("Serial Defi1") / 100 % 100 && PlayerPrefs.GetInt("Progression Défi1") != PlayerPrefs.GetInt("Objectif Défi1"))
 				{
 					defi++;
 				}

@@ -13,7 +13,7 @@ public class TTC_Glace : MonoBehaviour
 
 	public void Start()
 	{
-		Object.Instantiate(this.Glace, base.transform.position, base.transform.rotation);
+		Object.Instantiate(Glace, transform.position, transform.rotation);
 	}
 
 	public void Update()
@@ -23,7 +23,7 @@ public class TTC_Glace : MonoBehaviour
 			minuteur -= Time.deltaTime;
 			if (!(minuteur >= 0f))
 			{
-				Object.Instantiate(Glace, base.transform.position, base.transform.rotation);
+				Object.Instantiate(Glace, transform.position, transform.rotation);
 				minuteur = Random.Range(2, 5);
 				PlayerPrefs.SetInt("heal_spawn", 0);
 			}
