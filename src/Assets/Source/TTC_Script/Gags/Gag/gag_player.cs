@@ -6,7 +6,7 @@ public class gag_player : MonoBehaviour {
 	public static int Throw1;
 	public static int Squirt1;
 	
-	void  Hi (){
+	void  sauver_gags (){
 		PlayerPrefs.SetInt("Nb_Throw_Lvl1",Throw1);
 		PlayerPrefs.SetInt("Nb_Squirt_Lvl1",Squirt1);
 	}

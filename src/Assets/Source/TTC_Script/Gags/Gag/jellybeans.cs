@@ -4,10 +4,10 @@ using System;
 
 [System.Serializable]
 public class jellybeans : MonoBehaviour {
-	score setf;
+	score score_toon;
 
-	void  Hi (){
-		setf = GameObject.Find("Toon_prototype_1").GetComponent( typeof(score) ) as score;
+	void  sauver_jellybeans (){
+		score_toon = GameObject.Find("Toon_prototype_1").GetComponent( typeof(score) ) as score;
 		PlayerPrefs.SetInt("Jellybeans",score.Jellybeans);
 	}
 }
